@@ -1,0 +1,31 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace MetadataStore
+{
+    /// <summary>
+    /// Event data carrying the records that were fetched.
+    /// </summary>
+    public sealed class DataFetchedEventArgs<T> : EventArgs where T : class
+    {
+        private readonly IEnumerable<T> data;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public DataFetchedEventArgs(IEnumerable<T> data)
+        {
+            // The sequence is stored as given, not copied, so a lazy query is enumerated by each
+            // reader.
+            this.data = data;
+        }
+
+        public IEnumerable<T> Data
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get
+            {
+                return data;
+            }
+        }
+    }
+}

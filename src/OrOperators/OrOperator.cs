@@ -1,0 +1,28 @@
+using MetadataStore;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace OrOperators
+{
+    /// <summary>
+    /// Combines two filters so an item passes when either accepts it.
+    /// </summary>
+    internal sealed class OrOperator<TItem> : MetadataStore.IOperator<TItem> where TItem : class
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Evaluate(IFilter<TItem> firstFilter, IFilter<TItem> secondFilter, TItem item)
+        {
+            EnsureNotNull(firstFilter);
+            EnsureNotNull(secondFilter);
+            // Both filters are null-checked first; the second filter is skipped once the first
+            // accepts the item.
+            return firstFilter.Check(item) || secondFilter.Check(item);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void EnsureNotNull(IFilter<TItem> filter)
+        {
+            if (filter == null) throw new ArgumentNullException(CGqGeDy5NRZ0h4wRQe.YtfG3TxUOL8cKA2el9.HbDC2L9Cb(0));
+        }
+    }
+}

@@ -1,0 +1,27 @@
+using MetadataStore;
+using System;
+using System.Runtime.CompilerServices;
+
+namespace XorOperators
+{
+    /// <summary>
+    /// Combines two filters so an item passes when exactly one accepts it.
+    /// </summary>
+    internal sealed class XorOperator<TItem> : MetadataStore.IOperator<TItem> where TItem : class
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public bool Evaluate(IFilter<TItem> firstFilter, IFilter<TItem> secondFilter, TItem item)
+        {
+            XorOperator<TItem>.EnsureNotNull(firstFilter);
+            XorOperator<TItem>.EnsureNotNull(secondFilter);
+            // Unlike AND and OR, both filters always run, since the result needs both values.
+            return firstFilter.Check(item) ^ secondFilter.Check(item);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private static void EnsureNotNull(IFilter<TItem> filter)
+        {
+            if (filter == null) throw new ArgumentNullException(CGqGeDy5NRZ0h4wRQe.YtfG3TxUOL8cKA2el9.HbDC2L9Cb(0));
+        }
+    }
+}
