@@ -1,6 +1,5 @@
 using MetadataStore;
 using System;
-using System.Runtime.CompilerServices;
 
 namespace AndOperators
 {
@@ -9,7 +8,6 @@ namespace AndOperators
     /// </summary>
     internal sealed class AndOperator<TItem> : IOperator<TItem> where TItem : class
     {
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Evaluate(IFilter<TItem> firstFilter, IFilter<TItem> secondFilter, TItem item)
         {
             EnsureNotNull(firstFilter);
@@ -19,7 +17,6 @@ namespace AndOperators
             return firstFilter.Check(item) && secondFilter.Check(item);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private static void EnsureNotNull(IFilter<TItem> filter)
         {
             if (filter == null) throw new ArgumentNullException(CGqGeDy5NRZ0h4wRQe.YtfG3TxUOL8cKA2el9.HbDC2L9Cb(0));

@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace CompositeFilters
 {
     /// <summary>
@@ -13,7 +11,6 @@ namespace CompositeFilters
 
         private readonly MetadataStore.IFilter<TItem> secondFilter;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public CompositeFilter(MetadataStore.IFilter<TItem> first, MetadataStore.IFilter<TItem> second, MetadataStore.IOperator<TItem> op)
         {
             // Arguments are stored unchecked; null filters surface only when an operator evaluates
@@ -23,7 +20,6 @@ namespace CompositeFilters
             filterOperator = op;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public bool Check(TItem item)
         {
             // A null operator throws NullReferenceException here, not at construction.

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 namespace MetadataStore
 {
@@ -10,7 +9,6 @@ namespace MetadataStore
     {
         private readonly T metadata;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataAddedEventArgs(T metadata)
         {
             // The value is kept as passed, including null or default.
@@ -19,7 +17,6 @@ namespace MetadataStore
 
         public T Metadata
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return metadata;

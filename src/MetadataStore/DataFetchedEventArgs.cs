@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Runtime.CompilerServices;
 
 namespace MetadataStore
 {
@@ -11,7 +10,6 @@ namespace MetadataStore
     {
         private readonly IEnumerable<T> data;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public DataFetchedEventArgs(IEnumerable<T> data)
         {
             // The sequence is stored as given, not copied, so a lazy query is enumerated by each
@@ -21,7 +19,6 @@ namespace MetadataStore
 
         public IEnumerable<T> Data
         {
-            [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
                 return data;

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using CompositeFilters;
 
 namespace MetadataStore
@@ -15,25 +14,21 @@ namespace MetadataStore
         /// </summary>
         private static Lazy<FilterFactory<T>> instance;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private FilterFactory()
         {
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public IFilter<T> CreateCompositeFilter(IFilter<T> firstFilter, IFilter<T> secondFilter, IOperator<T> objOperator)
         {
             // No null checks are made here; validation happens in the operator at evaluation time.
             return new CompositeFilter<T>(firstFilter, secondFilter, objOperator);
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static FilterFactory<T> GetInstance()
         {
             return FilterFactory<T>.instance.Value;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static FilterFactory()
         {
             // Deferred creation means no factory exists until first requested.

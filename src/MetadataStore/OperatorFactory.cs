@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using OrOperators;
 using XorOperators;
 using AndOperators;
@@ -18,38 +17,32 @@ namespace MetadataStore
         /// </summary>
         private static Lazy<OperatorFactory<T>> instance;
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private OperatorFactory()
         {
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public IOperator<T> CreateAndOperator()
         {
             // Returned as IOperator so callers depend only on the interface.
             return new AndOperator<T>();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public IOperator<T> CreateOrOperator()
         {
             return new OrOperator<T>();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public IOperator<T> CreateXorOperator()
         {
             // XOR passes an item when exactly one of the two filters accepts it.
             return new XorOperator<T>();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static OperatorFactory<T> GetInstance()
         {
             return OperatorFactory<T>.instance.Value;
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         static OperatorFactory()
         {
             // Deferred until the first GetInstance call for this T.
