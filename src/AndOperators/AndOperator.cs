@@ -19,7 +19,7 @@ namespace AndOperators
 
         private static void EnsureNotNull(IFilter<TItem> filter)
         {
-            if (filter == null) throw new ArgumentNullException(CGqGeDy5NRZ0h4wRQe.YtfG3TxUOL8cKA2el9.HbDC2L9Cb(0));
+            if (filter == null) throw new ArgumentNullException(HiddenStrings.StringTable.GetString(0));
         }
     }
 }
